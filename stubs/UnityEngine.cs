@@ -13,7 +13,9 @@ public static class Vector3Extensions
 
 public class RequireComponent : Attribute
 {
-    public RequireComponent(Type type) { }
+    public RequireComponent(Type type)
+    {
+    }
 }
 
 public static class Input
@@ -30,7 +32,9 @@ public class Component
     public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
 }
 
-public class MonoBehaviour : Component { }
+public class MonoBehaviour : Component
+{
+}
 
 public class GameObject
 {
