@@ -20,8 +20,8 @@ public class movie : MonoBehaviour
         transform.Rotate(0, Input.GetAxis("Horizontal") * rotateSpeed, 0);
         Vector3 directionVector = transform.TransformDirection(Vector3.forward);
         // Axis -0.5 gives -1.5, moving backward.
-        float speed_Renamed = speed * Input.GetAxis("Vertical");
+        float currentSpeed = speed * Input.GetAxis("Vertical");
         // SimpleMove takes velocity per second and applies gravity, so no deltaTime.
-        controller.SimpleMove(directionVector * speed_Renamed);
+        controller.SimpleMove(directionVector * currentSpeed);
     }
 }
