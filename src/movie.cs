@@ -16,7 +16,7 @@ public class movie : MonoBehaviour
 
     public void Update()
     {
-        CharacterController controller = (CharacterController)GetComponent(typeof(CharacterController));
+        CharacterController controller = GetComponent<CharacterController>();
         transform.Rotate(0, Input.GetAxis("Horizontal") * rotateSpeed, 0);
         Vector3 directionVector = transform.TransformDirection(Vector3.forward);
         // Axis -0.5 gives -1.5, moving backward.

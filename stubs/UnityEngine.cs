@@ -28,8 +28,7 @@ public class Component
 {
     public GameObject gameObject;
     public Transform transform => gameObject.transform;
-    public Component GetComponent(Type type) => gameObject.components.Find(type.IsInstanceOfType);
-    public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
+    public T GetComponent<T>() where T : Component => (T)gameObject.components.Find(component => component is T);
 }
 
 public class MonoBehaviour : Component
